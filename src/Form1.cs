@@ -17,6 +17,14 @@ namespace filtr_frnet
 		{
 			Nazwa_produktuTableAdapter.Fill(this.Database1DataSet1.nazwa_produktu);
 			Rodzaj_produktuTableAdapter.Fill(this.Database1DataSet1.rodzaj_produktu);
+			// Under Mono, a BindingSource drops a relation set while its parent source is still
+			// initializing, and a grid keeps the columns it found when it was first bound, before the
+			// sources were ready: set the relation again now that it resolves, and bind the grids anew.
+			Nazwa_produktuBindingSource.DataMember = "rodzaj_produktu_nazwa_produktu";
+			Rodzaj_produktuDataGridView.DataSource = null;
+			Rodzaj_produktuDataGridView.DataSource = Rodzaj_produktuBindingSource;
+			Nazwa_produktuDataGridView.DataSource = null;
+			Nazwa_produktuDataGridView.DataSource = Nazwa_produktuBindingSource;
 		}
 
 		private void Button1_Click(object sender, EventArgs e)
