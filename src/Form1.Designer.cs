@@ -50,12 +50,16 @@ namespace filtr_frnet
 			Button1 = new System.Windows.Forms.Button();
 			_Report1 = new FastReport.Report();
 			_LinkLabel1 = new System.Windows.Forms.LinkLabel();
+			_Rodzaj_produktuBindingNavigator = new System.Windows.Forms.BindingNavigator(components);
+			Rodzaj_produktuBindingNavigatorSaveItem = new System.Windows.Forms.ToolStripButton();
 			((System.ComponentModel.ISupportInitialize)_Database1DataSet1).BeginInit();
 			((System.ComponentModel.ISupportInitialize)_Rodzaj_produktuBindingSource).BeginInit();
 			((System.ComponentModel.ISupportInitialize)_Rodzaj_produktuDataGridView).BeginInit();
 			((System.ComponentModel.ISupportInitialize)_Nazwa_produktuBindingSource).BeginInit();
 			((System.ComponentModel.ISupportInitialize)_Nazwa_produktuDataGridView).BeginInit();
 			((System.ComponentModel.ISupportInitialize)_Report1).BeginInit();
+			((System.ComponentModel.ISupportInitialize)_Rodzaj_produktuBindingNavigator).BeginInit();
+			_Rodzaj_produktuBindingNavigator.SuspendLayout();
 			SuspendLayout();
 			//
 			//Database1DataSet1
@@ -180,11 +184,32 @@ namespace filtr_frnet
 			LinkLabel1.TabStop = true;
 			LinkLabel1.Text = "http://www.torroren.example";
 			//
+			//Rodzaj_produktuBindingNavigator
+			//
+			Rodzaj_produktuBindingNavigator.BindingSource = Rodzaj_produktuBindingSource;
+			Rodzaj_produktuBindingNavigator.Dock = System.Windows.Forms.DockStyle.Bottom;
+			Rodzaj_produktuBindingNavigator.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+				Rodzaj_produktuBindingNavigatorSaveItem
+			});
+			Rodzaj_produktuBindingNavigator.Location = new System.Drawing.Point(0, 350);
+			Rodzaj_produktuBindingNavigator.Name = "Rodzaj_produktuBindingNavigator";
+			Rodzaj_produktuBindingNavigator.Size = new System.Drawing.Size(367, 25);
+			Rodzaj_produktuBindingNavigator.TabIndex = 4;
+			Rodzaj_produktuBindingNavigator.Text = "BindingNavigator1";
+			//
+			//Rodzaj_produktuBindingNavigatorSaveItem
+			//
+			Rodzaj_produktuBindingNavigatorSaveItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+			Rodzaj_produktuBindingNavigatorSaveItem.Name = "Rodzaj_produktuBindingNavigatorSaveItem";
+			Rodzaj_produktuBindingNavigatorSaveItem.Size = new System.Drawing.Size(71, 22);
+			Rodzaj_produktuBindingNavigatorSaveItem.Text = "Zapisz dane";
+			//
 			//Form1
 			//
 			AutoScaleDimensions = new System.Drawing.SizeF(6.0f, 13.0f);
 			AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			ClientSize = new System.Drawing.Size(367, 350);
+			ClientSize = new System.Drawing.Size(367, 375);
+			Controls.Add(Rodzaj_produktuBindingNavigator);
 			Controls.Add(LinkLabel1);
 			Controls.Add(Button1);
 			Controls.Add(Nazwa_produktuDataGridView);
@@ -197,6 +222,9 @@ namespace filtr_frnet
 			((System.ComponentModel.ISupportInitialize)_Nazwa_produktuBindingSource).EndInit();
 			((System.ComponentModel.ISupportInitialize)_Nazwa_produktuDataGridView).EndInit();
 			((System.ComponentModel.ISupportInitialize)_Report1).EndInit();
+			((System.ComponentModel.ISupportInitialize)_Rodzaj_produktuBindingNavigator).EndInit();
+			_Rodzaj_produktuBindingNavigator.ResumeLayout(false);
+			_Rodzaj_produktuBindingNavigator.PerformLayout();
 			ResumeLayout(false);
 			PerformLayout();
 		}
@@ -360,6 +388,30 @@ namespace filtr_frnet
 			get { return _LinkLabel1; }
 			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set { _LinkLabel1 = value; }
+		}
+		private System.Windows.Forms.BindingNavigator _Rodzaj_produktuBindingNavigator;
+
+		internal virtual System.Windows.Forms.BindingNavigator Rodzaj_produktuBindingNavigator {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _Rodzaj_produktuBindingNavigator; }
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _Rodzaj_produktuBindingNavigator = value; }
+		}
+		private System.Windows.Forms.ToolStripButton _Rodzaj_produktuBindingNavigatorSaveItem;
+		internal virtual System.Windows.Forms.ToolStripButton Rodzaj_produktuBindingNavigatorSaveItem {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _Rodzaj_produktuBindingNavigatorSaveItem; }
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				System.EventHandler handler = this.Rodzaj_produktuBindingNavigatorSaveItem_Click;
+				if (_Rodzaj_produktuBindingNavigatorSaveItem != null) {
+					_Rodzaj_produktuBindingNavigatorSaveItem.Click -= handler;
+				}
+				_Rodzaj_produktuBindingNavigatorSaveItem = value;
+				if (_Rodzaj_produktuBindingNavigatorSaveItem != null) {
+					_Rodzaj_produktuBindingNavigatorSaveItem.Click += handler;
+				}
+			}
 		}
 	}
 }

@@ -9,6 +9,9 @@ namespace filtr_frnet
 		private void Rodzaj_produktuBindingNavigatorSaveItem_Click(object sender, EventArgs e)
 		{
 			this.Validate();
+			// Mono's ContainerControl.Validate is not implemented: end the grids' edits as it would.
+			Rodzaj_produktuDataGridView.EndEdit();
+			Nazwa_produktuDataGridView.EndEdit();
 			Rodzaj_produktuBindingSource.EndEdit();
 			TableAdapterManager.UpdateAll(this.Database1DataSet1);
 		}
