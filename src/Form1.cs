@@ -40,7 +40,13 @@ namespace filtr_frnet
 		{
 			// InitializeComponent creates every control anew; the Button1 setter reattaches the
 			// click handler.
+			// The old controls and components are disposed, so their handles do not pile up.
+			Control[] stare = new Control[this.Controls.Count];
+			this.Controls.CopyTo(stare, 0);
 			this.Controls.Clear();
+			foreach (Control kontrolka in stare)
+				kontrolka.Dispose();
+			components.Dispose();
 			InitializeComponent();
 			// Load does not fire again, so the new, empty dataset is filled here.
 			Form1_Load(this, null);
