@@ -232,15 +232,11 @@ namespace filtr_frnet
 		[System.Diagnostics.DebuggerNonUserCode()]
 		private static void __ENCAddToList(object value)
 		{
-			System.Collections.Generic.List<System.WeakReference> list = __ENCList;
-			lock (list) {
+			lock (__ENCList) {
 				if (__ENCList.Count == __ENCList.Capacity) {
 					int index = 0;
-					int i = 0;
-					int loopTo = (__ENCList.Count - 1);
-					for (i = 0; i <= loopTo; i++) {
-						System.WeakReference wr = __ENCList[i];
-						if (wr.IsAlive) {
+					for (int i = 0; i < __ENCList.Count; i++) {
+						if (__ENCList[i].IsAlive) {
 							if (i != index) __ENCList[index] = __ENCList[i];
 							index += 1;
 						}
